@@ -22,8 +22,7 @@ namespace Launcher
         /// <summary>
         /// List controls call ToString to draw each item, so this returns the display name.
         /// </summary>
-        override
-        public string ToString()
+        public override string ToString()
         {
             return m_strDisplayName;
         }
