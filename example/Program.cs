@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Launcher;
 
 /// <summary>
-/// The caller's part: a settings window that lists screen modes under one language's labels.
+/// A settings window that lists screen modes under one language's labels.
 /// </summary>
 static class CProgram
 {
